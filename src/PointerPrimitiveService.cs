@@ -70,7 +70,7 @@ namespace Garmeno {
       }
     }
 
-    /// <summary>Field number for the "VerticalOffset" field.</summary>
+    /// <summary>Field number for the "verticalOffset" field.</summary>
     public const int VerticalOffsetFieldNumber = 2;
     private double verticalOffset_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -81,7 +81,7 @@ namespace Garmeno {
       }
     }
 
-    /// <summary>Field number for the "GuidanceTarget" field.</summary>
+    /// <summary>Field number for the "guidanceTarget" field.</summary>
     public const int GuidanceTargetFieldNumber = 3;
     private global::Geometry.Vector3 guidanceTarget_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -92,7 +92,7 @@ namespace Garmeno {
       }
     }
 
-    /// <summary>Field number for the "GuidanceEnable" field.</summary>
+    /// <summary>Field number for the "guidanceEnable" field.</summary>
     public const int GuidanceEnableFieldNumber = 4;
     private bool guidanceEnable_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -103,7 +103,7 @@ namespace Garmeno {
       }
     }
 
-    /// <summary>Field number for the "WrappingEnable" field.</summary>
+    /// <summary>Field number for the "wrappingEnable" field.</summary>
     public const int WrappingEnableFieldNumber = 5;
     private bool wrappingEnable_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -114,7 +114,7 @@ namespace Garmeno {
       }
     }
 
-    /// <summary>Field number for the "FovGuidance" field.</summary>
+    /// <summary>Field number for the "fovGuidance" field.</summary>
     public const int FovGuidanceFieldNumber = 6;
     private bool fovGuidance_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -125,7 +125,7 @@ namespace Garmeno {
       }
     }
 
-    /// <summary>Field number for the "StreamlineOrientation" field.</summary>
+    /// <summary>Field number for the "streamlineOrientation" field.</summary>
     public const int StreamlineOrientationFieldNumber = 7;
     private bool streamlineOrientation_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -136,7 +136,7 @@ namespace Garmeno {
       }
     }
 
-    /// <summary>Field number for the "GuidanceTopic" field.</summary>
+    /// <summary>Field number for the "guidanceTopic" field.</summary>
     public const int GuidanceTopicFieldNumber = 8;
     /// <summary>
     /// Starts as "" rather than null, so the Length checks in WriteTo, CalculateSize and
@@ -152,7 +152,7 @@ namespace Garmeno {
       }
     }
 
-    /// <summary>Field number for the "RadiusTopic" field.</summary>
+    /// <summary>Field number for the "radiusTopic" field.</summary>
     public const int RadiusTopicFieldNumber = 9;
     private string radiusTopic_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
